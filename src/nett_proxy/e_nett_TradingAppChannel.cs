@@ -1,4 +1,22 @@
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+[System.ServiceModel.ServiceContractAttribute(ConfigurationName="ITradingAppChannel", CallbackContract=typeof(ITradingAppChannelCallback))]
+public interface ITradingAppChannel {
+    
+    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITradingAppChannel/SetChannel", ReplyAction="http://tempuri.org/ITradingAppChannel/SetChannelResponse")]
+    void SetChannel();
+    
+    [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITradingAppChannel/SetChannel", ReplyAction="http://tempuri.org/ITradingAppChannel/SetChannelResponse")]
+    System.Threading.Tasks.Task SetChannelAsync();
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+public interface ITradingAppChannelCallback {
+    
+    [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITradingAppChannel/SetNewSubscription")]
+    void SetNewSubscription(int fdcnid);
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 public class TradingAppChannelClient : System.ServiceModel.DuplexClientBase<ITradingAppChannel>, ITradingAppChannel {
         
