@@ -47,16 +47,14 @@ namespace com.quadaro.strategynetwork.proxies.channelservice {
 		}
 		        	
 		public static ChannelServiceClient GetInstance(int fdcnid) {
-	        if (!instances.ContainsKey(fdcnid)){
 	            lock (lockkey)
 	            {
 		            if (!instances.ContainsKey(fdcnid))
 		            {
 			            instances.Add(fdcnid,new ChannelServiceClient(fdcnid));
 		            }
+		            return instances[fdcnid] as ChannelServiceClient;
 	            }
-	        }
-            return instances[fdcnid] as ChannelServiceClient;
 		}
 			
 	    protected override void resetInstance(int fdcnid)
@@ -75,17 +73,12 @@ namespace com.quadaro.strategynetwork.proxies.channelservice {
 		public void SetChannel() {
 			try
 			{
-				using(var client = GetInstance(this.FDCNID).ActualClient){
-					client.SetChannel();
-				}
+				GetInstance(this.FDCNID).ActualClient.SetChannel();
 			}
 			catch (Exception e){
 				Log4NetHelper.LogInstance.Fatal(e.Message,e);
 				resetInstance(this.FDCNID);
-				using(var client = GetInstance(this.FDCNID).ActualClient)
-                {
-					client.SetChannel();
-				}
+				GetInstance(this.FDCNID).ActualClient.SetChannel();
 			}
         }
 

@@ -36,14 +36,19 @@ namespace StrategyNetworkProxy.Tests {
         [Fact]
         public void SetChannelAsyncMakesTheServerCallTheClientBack() {
             var console = ServerFixture.CaptureConsole();
+            var channel = ChannelServiceClient.GetInstance(1002);
 
-            ChannelServiceClient.GetInstance(1002).SetChannelAsync();
+            channel.SetChannelAsync();
 
             var waited = Stopwatch.StartNew();
             while (!console.ToString().Contains("Message Received from server for fdcnid:1002") && waited.Elapsed.TotalSeconds < 10) {
                 Thread.Sleep(100);
             }
             Assert.Contains("Message Received from server for fdcnid:1002", console.ToString());
+
+            channel.SetChannel();
+            Assert.Same(channel, ChannelServiceClient.GetInstance(1002));
+            Assert.DoesNotContain("FATAL", console.ToString());
         }
 
         [Fact]

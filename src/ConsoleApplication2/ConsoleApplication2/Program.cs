@@ -101,8 +101,6 @@ namespace ConsoleApplication2 {
             foreach (var change in subscriptions.getSubscriptionChangesList(list.ChangeControlSessionId)) {
                 Console.WriteLine("  {0} {1}: {2}", change.m_ReplicationAction, change.Name, Describe(change.Versions));
             }
-            // Under Mono the channel's close still waits out its timeout in the background: don't wait for it.
-            Environment.Exit(0);
         }
     }
 }

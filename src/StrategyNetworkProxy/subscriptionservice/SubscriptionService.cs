@@ -212,16 +212,14 @@ namespace com.quadaro.strategynetwork.proxies.subscriptionservice {
         }
         	
 		public static SubscriptionServiceClient getInstance(int fdcnid) {
-	        if (!instances.ContainsKey(fdcnid)){
 	            lock (lockkey)
 	            {
 		            if (!instances.ContainsKey(fdcnid))
 		            {
 			            instances.Add(fdcnid,new SubscriptionServiceClient(fdcnid));
 		            }
+		            return instances[fdcnid] as SubscriptionServiceClient;
 	            }
-	        }
-	        return instances[fdcnid] as SubscriptionServiceClient;
 		}
 			
 	    protected override void resetInstance(int fdcnid)

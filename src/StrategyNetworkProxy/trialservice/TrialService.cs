@@ -144,16 +144,14 @@ namespace com.quadaro.strategynetwork.proxies.trialservice {
         }
         	
 		public static TrialServiceClient getInstance(int fdcnid) {
-	        if (!instances.ContainsKey(fdcnid)){
 	            lock (lockkey)
 	            {
 		            if (!instances.ContainsKey(fdcnid))
 		            {
 			            instances.Add(fdcnid,new TrialServiceClient(fdcnid));
 		            }
+		            return instances[fdcnid] as TrialServiceClient;
 	            }
-	        }
-	        return instances[fdcnid] as TrialServiceClient;
 		}
 			
 	    protected override void resetInstance(int fdcnid)
